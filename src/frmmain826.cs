@@ -267,7 +267,7 @@ namespace dradafen
 			// The action is sent as the combo index: LATCH=0, SET=1, RESET=2. For example, DO1 set
 			// to SET after 30 s sends "AT+DOCOMMLOSS=0,1,30\r\n". With no action chosen, the index
 			// is -1 and goes out as is.
-			this.protocol.ExeCommand("AT+DOCOMMLOSS=0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + txtCommLossTime1.Text + "\r\n");
+			protocol.ExeCommand("AT+DOCOMMLOSS=0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + txtCommLossTime1.Text + "\r\n");
 
 
 		}
@@ -287,7 +287,7 @@ namespace dradafen
 			}
 
 			// DO2 uses output index 1 in the same command format.
-			this.protocol.ExeCommand("AT+DOCOMMLOSS=1," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + txtCommLossTime2.Text + "\r\n");
+			protocol.ExeCommand("AT+DOCOMMLOSS=1," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + txtCommLossTime2.Text + "\r\n");
 		}
 
 		private void label13_Click(object sender, EventArgs e)
