@@ -35,6 +35,8 @@ namespace dradafen {
             this.advancedSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bypassToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loRaParametersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mE310ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.readLogDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -127,7 +129,9 @@ namespace dradafen {
             this.firmwareUpgradeToolStripMenuItem,
             this.advancedSettingsToolStripMenuItem,
             this.bypassToolStripMenuItem,
-            this.loRaParametersToolStripMenuItem});
+            this.loRaParametersToolStripMenuItem,
+            this.mE310ToolStripMenuItem,
+            this.readLogDataToolStripMenuItem});
             this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
             this.deviceToolStripMenuItem.Size = new System.Drawing.Size(58, 21);
             this.deviceToolStripMenuItem.Text = "Device";
@@ -141,11 +145,9 @@ namespace dradafen {
             // 
             // userSettingsToolStripMenuItem
             // 
-            this.userSettingsToolStripMenuItem.Enabled = false;
             this.userSettingsToolStripMenuItem.Name = "userSettingsToolStripMenuItem";
             this.userSettingsToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
             this.userSettingsToolStripMenuItem.Text = "User settings";
-            this.userSettingsToolStripMenuItem.Visible = false;
             this.userSettingsToolStripMenuItem.Click += new System.EventHandler(this.userSettingsToolStripMenuItem_Click);
             // 
             // networkParametersToolStripMenuItem
@@ -159,11 +161,9 @@ namespace dradafen {
             // 
             // deviceStatusToolStripMenuItem
             // 
-            this.deviceStatusToolStripMenuItem.Enabled = false;
             this.deviceStatusToolStripMenuItem.Name = "deviceStatusToolStripMenuItem";
             this.deviceStatusToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
             this.deviceStatusToolStripMenuItem.Text = "Device status";
-            this.deviceStatusToolStripMenuItem.Visible = false;
             this.deviceStatusToolStripMenuItem.Click += new System.EventHandler(this.deviceStatusToolStripMenuItem_Click);
             // 
             // firmwareUpgradeToolStripMenuItem
@@ -185,7 +185,6 @@ namespace dradafen {
             this.bypassToolStripMenuItem.Name = "bypassToolStripMenuItem";
             this.bypassToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
             this.bypassToolStripMenuItem.Text = "Bypass/StarCon";
-            this.bypassToolStripMenuItem.Visible = false;
             this.bypassToolStripMenuItem.Click += new System.EventHandler(this.bypassToolStripMenuItem_Click);
             // 
             // loRaParametersToolStripMenuItem
@@ -194,6 +193,20 @@ namespace dradafen {
             this.loRaParametersToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
             this.loRaParametersToolStripMenuItem.Text = "LoRa parameters";
             this.loRaParametersToolStripMenuItem.Click += new System.EventHandler(this.LoRasettingsToolStripMenuItem_Click);
+            // 
+            // mE310ToolStripMenuItem
+            // 
+            this.mE310ToolStripMenuItem.Name = "mE310ToolStripMenuItem";
+            this.mE310ToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
+            this.mE310ToolStripMenuItem.Text = "ME310";
+            this.mE310ToolStripMenuItem.Click += new System.EventHandler(this.mE310ToolStripMenuItem_Click);
+            // 
+            // readLogDataToolStripMenuItem
+            // 
+            this.readLogDataToolStripMenuItem.Name = "readLogDataToolStripMenuItem";
+            this.readLogDataToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
+            this.readLogDataToolStripMenuItem.Text = "Read log data";
+            this.readLogDataToolStripMenuItem.Click += new System.EventHandler(this.readLogDataToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
@@ -594,6 +607,7 @@ namespace dradafen {
             this.btnSetPreLen.TabIndex = 69;
             this.btnSetPreLen.Text = "Set";
             this.btnSetPreLen.UseVisualStyleBackColor = true;
+            this.btnSetPreLen.Click += new System.EventHandler(this.btnSetPreLen_Click);
             // 
             // btnSetCodeRate
             // 
@@ -604,6 +618,7 @@ namespace dradafen {
             this.btnSetCodeRate.TabIndex = 68;
             this.btnSetCodeRate.Text = "Set";
             this.btnSetCodeRate.UseVisualStyleBackColor = true;
+            this.btnSetCodeRate.Click += new System.EventHandler(this.btnSetCodeRate_Click);
             // 
             // txtPreLen
             // 
@@ -962,6 +977,8 @@ namespace dradafen {
         public System.Windows.Forms.ToolStripMenuItem bypassToolStripMenuItem;
         public System.Windows.Forms.Label label14;
         public System.Windows.Forms.ToolStripMenuItem loRaParametersToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem mE310ToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem readLogDataToolStripMenuItem;
         public System.Windows.Forms.Button btnSetMBStopbits;
         public System.Windows.Forms.Label label111;
         public System.Windows.Forms.ComboBox cmbMBStopbits;

@@ -55,7 +55,9 @@ namespace dradafen
             logger.inital(this);
             txtmenu = new txtboxMenu(this.rtxtContent);
             // This must match the US915 branch of cmbFreqPlan_SelectedIndexChanged. It is built
-            // here because cmbFreqPlan has no selection at load, so that handler has not run.
+            // here because cmbFreqPlan has no selection at load, so that handler has not run. The
+            // list is cleared first, because the model designers pre-fill it.
+            cmbFrequency.Items.Clear();
             for (int i = 0; i < 64; i++)
             {
                 // Indexes 0 to 63 are 125 kHz channels 200 kHz apart: index 0 = 902300000, index

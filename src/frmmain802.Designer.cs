@@ -551,6 +551,7 @@ namespace dradafen
             this.btnSetLog.TabIndex = 56;
             this.btnSetLog.Text = "Set log level";
             this.btnSetLog.UseVisualStyleBackColor = true;
+            this.btnSetLog.Click += new System.EventHandler(this.btnSetLog_Click);
             // 
             // cmbLogLevel
             // 
@@ -798,6 +799,7 @@ namespace dradafen
             this.btnGetAll.TabIndex = 55;
             this.btnGetAll.Text = "Get All";
             this.btnGetAll.UseVisualStyleBackColor = true;
+            this.btnGetAll.Click += new System.EventHandler(this.btnGetAll_Click);
             // 
             // label21
             // 
@@ -816,6 +818,7 @@ namespace dradafen
             this.btnGetCurValue.TabIndex = 57;
             this.btnGetCurValue.Text = "Get";
             this.btnGetCurValue.UseVisualStyleBackColor = true;
+            this.btnGetCurValue.Click += new System.EventHandler(this.btnGetCurValue_Click);
             // 
             // txtCurValue
             // 

@@ -416,6 +416,24 @@ namespace dradafen
             }
         }
 
+        /// <summary>
+        /// The box text goes into the command exactly as typed, as in frmmain802.
+        /// </summary>
+        private void btnSetHB_Click(object sender, EventArgs e)
+        {
+            protocol.ExeCommand("AT+HEARTBEATINTL=" + txtHeartBeatInterval.Text + "\r\n");
+        }
+
+        /// <summary>
+        /// Sends ATMODE=0 before the reads, then runs the getter of each setting this window shows.
+        /// </summary>
+        private void btnGetAll_Click(object sender, EventArgs e)
+        {
+            protocol.ExeCommand("\r\nAT+ATMODE=0\r\n");
+
+            btnGetHB_Click(sender, e);
+        }
+
         private void groupBox3_Enter(object sender, EventArgs e)
         {
 
@@ -1370,6 +1388,7 @@ namespace dradafen
             this.btnGetCurValue.TabIndex = 84;
             this.btnGetCurValue.Text = "Get";
             this.btnGetCurValue.UseVisualStyleBackColor = true;
+            this.btnGetCurValue.Click += new System.EventHandler(this.btnGetCurValue_Click);
             // 
             // txtCurValue
             // 
@@ -1402,6 +1421,7 @@ namespace dradafen
             this.btnGetLogLevel.TabIndex = 57;
             this.btnGetLogLevel.Text = "Get log level";
             this.btnGetLogLevel.UseVisualStyleBackColor = true;
+            this.btnGetLogLevel.Click += new System.EventHandler(this.btnGetLogLevel_Click);
             // 
             // btnSetLog
             // 
@@ -1411,6 +1431,7 @@ namespace dradafen
             this.btnSetLog.TabIndex = 56;
             this.btnSetLog.Text = "Set log level";
             this.btnSetLog.UseVisualStyleBackColor = true;
+            this.btnSetLog.Click += new System.EventHandler(this.btnSetLog_Click);
             // 
             // cmbLogLevel
             // 
@@ -1434,6 +1455,7 @@ namespace dradafen
             this.btnSetHB.TabIndex = 33;
             this.btnSetHB.Text = "Set";
             this.btnSetHB.UseVisualStyleBackColor = true;
+            this.btnSetHB.Click += new System.EventHandler(this.btnSetHB_Click);
             // 
             // label15
             // 
@@ -1452,6 +1474,7 @@ namespace dradafen
             this.btnGetHB.TabIndex = 31;
             this.btnGetHB.Text = "Get";
             this.btnGetHB.UseVisualStyleBackColor = true;
+            this.btnGetHB.Click += new System.EventHandler(this.btnGetHB_Click);
             // 
             // txtHeartBeatInterval
             // 
@@ -1478,6 +1501,7 @@ namespace dradafen
             this.btnGetAll.TabIndex = 84;
             this.btnGetAll.Text = "Get All";
             this.btnGetAll.UseVisualStyleBackColor = true;
+            this.btnGetAll.Click += new System.EventHandler(this.btnGetAll_Click);
             // 
             // chkbTansp
             // 

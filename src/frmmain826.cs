@@ -10,6 +10,8 @@ namespace dradafen
 
 		private frmMyAnalog frmMyAnalog;
 
+		private ToolStripMenuItem analogSettingsToolStripMenuItem;
+
 		private Button btnSetId;
 
 		private TextBox txtID;
@@ -281,7 +283,7 @@ namespace dradafen
 			bool result = int.TryParse(this.txtCommLossTime2.Text, out val);
 			if (!(result && val < 65535 && val >= 0))
 			{
-				MessageBox.Show("Time1 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show("Time2 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 
 			}
@@ -442,6 +444,7 @@ namespace dradafen
 			this.rBCur0 = new System.Windows.Forms.RadioButton();
 			this.btnGetChType0 = new System.Windows.Forms.Button();
 			this.btnSetChType0 = new System.Windows.Forms.Button();
+			this.analogSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.groupBox2.SuspendLayout();
 			this.groupBox1.SuspendLayout();
 			this.groupBox3.SuspendLayout();
@@ -450,6 +453,14 @@ namespace dradafen
 			this.groupBox12.SuspendLayout();
 			this.groupBox8.SuspendLayout();
 			this.SuspendLayout();
+			// 
+			// analogSettingsToolStripMenuItem
+			// 
+			this.analogSettingsToolStripMenuItem.Name = "analogSettingsToolStripMenuItem";
+			this.analogSettingsToolStripMenuItem.Size = new System.Drawing.Size(197, 22);
+			this.analogSettingsToolStripMenuItem.Text = "Analog settings";
+			this.analogSettingsToolStripMenuItem.Click += new System.EventHandler(this.analogSettingsToolStripMenuItem_Click);
+			this.deviceToolStripMenuItem.DropDownItems.Add(this.analogSettingsToolStripMenuItem);
 			// 
 			// imageList1
 			// 

@@ -59,7 +59,7 @@ namespace dradafen
             bool isNum = int.TryParse(txtCommLossTime2.Text, out x);
             if ((!isNum) || (x >= 65535) || x<0)
             {
-                MessageBox.Show("Time1 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Time2 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // Same format as DO1 but with output index 1.

@@ -11,8 +11,9 @@ its magic word.
 
 AT lines are echoed, then answered: AT+NAME=args stores args (per channel too when the first
 arg is a channel number) and answers OK; AT+NAME? / AT+NAME?i answers +NAME:value and OK, or
-ERROR for a name it holds no value for. Binary frames (header, payload, CRC-16) are checked and
-answered with an ack flag: 0 accepted, non-zero refused.
+ERROR for a name it holds no value for; a bare AT+NAME answers like a query when it holds NAME.
+Binary frames (header, payload, CRC-16) are checked and answered with an ack flag: 0 accepted,
+non-zero refused.
 """
 import json, os, struct, sys, tty, select
 
@@ -31,7 +32,8 @@ START = {
     "PERMITMASTERID": "0", "TRIPSRCID": "0", "UL": "100", "LL": "0", "AOVAL": "0",
     "AIVALUE": "4.00,0.00", "AICHTYPE": "0", "AICHOUTPUTTYPE": "0", "AIRAWEU": "4,20,0,100",
     "DOCOMMLOSS": "0,0", "TRIPCONFIG": "0,0", "DEADBAND": "0", "ZERODEADBAND": "0",
-    "PULSE": "0", "ATMODE": "0", "USRMOD": "0",
+    "PULSE": "0", "ATMODE": "0", "USRMOD": "0", "CSQ": "18,99", "CIMI": "460001234567890",
+    "CGSN": "351234567890123", "CGDCONT": "1,IP,internet",
 }
 IMAGE = {"model": "RLGW01", "app": (1, 2, "App demo firmware"), "boot": (1, 0, "Boot loader")}
 MAGIC = 0xA5A5
@@ -66,11 +68,13 @@ class Device:
         self.boot = False
         self.files = {}
         self.upload = None
+        self.segments = []
         self.records = [make_record(i, 0 if i == bad else MAGIC) for i in range(records)]
 
     def save(self):
         state = {"values": self.values, "time": self.time, "bootloader": self.boot,
-                 "files": {str(k): v.hex() for k, v in self.files.items()}, "records": len(self.records)}
+                 "files": {str(k): v.hex() for k, v in self.files.items()}, "segments": self.segments,
+                 "records": len(self.records)}
         with open(self.link + ".state.json", "w") as f:
             json.dump(state, f)
 
@@ -101,6 +105,8 @@ class Device:
             return "+READLOGINFO:%d,%d,%s\r\nOK" % (len(self.records), struct.calcsize(RECORD), self.values["SN"])
         elif cmd == "CLEARLOGDATA":
             self.records = []
+        elif cmd in self.values:
+            return "+%s:%s\r\nOK" % (cmd, self.values[cmd])
         elif cmd != "":
             return "ERROR"
         return "OK"
@@ -133,6 +139,7 @@ class Device:
             if not self.boot or segno != 0 and (self.upload is None or segno != self.upload[0] + 1):
                 return frame(func, 1)
             self.upload = (segno, (b"" if segno == 0 else self.upload[1]) + payload[4:])
+            self.segments = (self.segments if segno else []) + [len(payload) - 4]
             if last:
                 self.files[flag] = self.upload[1]
             return frame(func, 0)

@@ -93,6 +93,21 @@ namespace dradafen.Tests
             return shown;
         }
 
+        /// <summary>
+        /// Clicks a menu item and returns the window it opened.
+        /// </summary>
+        public static T Open<T>(ToolStripItem item) where T : Form
+        {
+            item.PerformClick();
+            Pump(50);
+            T found = null;
+            foreach (Form f in Application.OpenForms)
+            {
+                found = f as T ?? found;
+            }
+            return found;
+        }
+
         public static void Pump(int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
@@ -139,6 +154,12 @@ namespace dradafen.Tests
         public void Dispose()
         {
             Uart.close();
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                open.Add(f);
+            }
+            open.ForEach(f => f.Dispose());
             Main.Dispose();
             device.Kill();
             device.WaitForExit();
