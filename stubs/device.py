@@ -75,8 +75,9 @@ class Device:
         state = {"values": self.values, "time": self.time, "bootloader": self.boot,
                  "files": {str(k): v.hex() for k, v in self.files.items()}, "segments": self.segments,
                  "records": len(self.records)}
-        with open(self.link + ".state.json", "w") as f:
+        with open(self.link + ".state.tmp", "w") as f:
             json.dump(state, f)
+        os.replace(self.link + ".state.tmp", self.link + ".state.json")
 
     def at(self, line):
         cmd = line[3:] if line.upper().startswith("AT+") else ""
