@@ -20,6 +20,10 @@ namespace dradafen
         /// </summary>
         public static int timeout = 1000;
         const int quiet = 200;
+        /// <summary>
+        /// When the last command went out whose reply only the log box reads.
+        /// </summary>
+        static DateTime unanswered = DateTime.MinValue;
 
         public static bool IsOpen
         {
@@ -50,8 +54,7 @@ namespace dradafen
 
         /// <summary>
         /// Writes len bytes and logs them: text as it is, a binary frame in hex. A line that
-        /// carries the MQTT password is not logged. Input left over from an earlier request goes
-        /// to the log first, so that it is not read as this request's reply.
+        /// carries the MQTT password is not logged.
         /// </summary>
         public static bool send(byte[] buf, int len)
         {
@@ -69,6 +72,11 @@ namespace dradafen
             return send_nolog(buf, len);
         }
 
+        /// <summary>
+        /// Writes len bytes. Input left over from an earlier command goes to the log first, and a
+        /// request that reads its own reply first waits out the reply of a command sent just
+        /// before it, so that neither is read as this request's reply.
+        /// </summary>
         public static bool send_nolog(byte[] buf, int len)
         {
             if (!IsOpen)
@@ -77,11 +85,17 @@ namespace dradafen
             }
             try
             {
-                if (com.BytesToRead > 0)
+                int left = Math.Max(0, quiet - (int)Math.Min(quiet, (DateTime.Now - unanswered).TotalMilliseconds));
+                if (com.BytesToRead > 0 || !continue_loop && left > 0)
                 {
-                    logger.log_info_ts(com.ReadExisting());
+                    string stale = collect(l => false, quiet, left);
+                    if (stale != "" && !stale.Contains("MQTTPWD"))
+                    {
+                        logger.log_info_ts(stale);
+                    }
                 }
                 com.Write(buf, 0, len);
+                unanswered = continue_loop ? DateTime.Now : DateTime.MinValue;
                 return true;
             }
             catch (Exception ex)
@@ -97,6 +111,7 @@ namespace dradafen
         public static bool receive(out byte[] data, int size)
         {
             data = new byte[size];
+            unanswered = DateTime.MinValue;
             int got = 0;
             DateTime end = DateTime.Now.AddMilliseconds(timeout);
             while (IsOpen && got < size && DateTime.Now < end)
@@ -123,7 +138,7 @@ namespace dradafen
         /// </summary>
         public static bool receive_response_lines(out string lines)
         {
-            string buf = collect(l => l == "OK" || l == "ERROR", 0);
+            string buf = collect(l => l == "OK" || l == "ERROR", 0, timeout);
             lines = buf.TrimEnd('\r', '\n');
             return buf != "";
         }
@@ -142,24 +157,28 @@ namespace dradafen
         public static bool readcertainlines(out string lines, byte n)
         {
             int count = 0;
-            string buf = collect(l => ++count >= n, timeout);
+            string buf = collect(l => ++count >= n, timeout, timeout);
             lines = buf.TrimEnd('\r', '\n');
             return count >= n;
         }
 
         /// <summary>
-        /// Reads lines until last says a line ends the reply, nothing has come for the time-out,
-        /// or, once something came, the line has been quiet for wait ms (quiet when wait is 0).
+        /// Reads lines until last says a line ends the reply, nothing has come for first ms, or,
+        /// once something came, the line has been quiet for wait ms (quiet when wait is 0).
         /// </summary>
-        static string collect(Func<string, bool> last, int wait)
+        static string collect(Func<string, bool> last, int wait, int first)
         {
             StringBuilder sb = new StringBuilder();
             string pending = "";
-            DateTime end = DateTime.Now.AddMilliseconds(timeout);
-            while (IsOpen && DateTime.Now < end)
+            DateTime end = DateTime.Now.AddMilliseconds(first);
+            while (IsOpen)
             {
                 if (com.BytesToRead == 0)
                 {
+                    if (DateTime.Now >= end)
+                    {
+                        break;
+                    }
                     Thread.Sleep(5);
                     continue;
                 }
