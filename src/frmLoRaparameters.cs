@@ -27,13 +27,26 @@ namespace dradafen
             size1 = frmmain.groupBox1.Size;
             loc4 = frmmain.groupBox4.Location;
             size4 = frmmain.groupBox4.Size;
-            // The sizes frmMain's designer gives the boxes; the model designers shrink them.
-            frmmain.groupBox1.SetBounds(10, 10, 432, 291);
-            frmmain.groupBox4.SetBounds(10, 310, 332, 89);
+            // The model designers shrink the boxes while hidden: each is grown again to hold all
+            // its controls, as frmMain's designer lays them out.
+            fit(frmmain.groupBox1, 10, 10);
+            fit(frmmain.groupBox4, 10, frmmain.groupBox1.Bottom + 10);
+            this.ClientSize = new Size(frmmain.groupBox1.Right + 10, frmmain.groupBox4.Bottom + 10);
             this.Controls.Add(frmmain.groupBox1);
             this.Controls.Add(frmmain.groupBox4);
             frmmain.groupBox1.Visible = true;
             frmmain.groupBox4.Visible = true;
+        }
+
+        private static void fit(Control box, int x, int y)
+        {
+            int w = 0, h = 0;
+            foreach (Control c in box.Controls)
+            {
+                w = Math.Max(w, c.Right);
+                h = Math.Max(h, c.Bottom);
+            }
+            box.SetBounds(x, y, w + 10, h + 10);
         }
 
         private void frmLoRaparameters_FormClosing(object sender, FormClosingEventArgs e)

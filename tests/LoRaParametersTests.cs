@@ -79,7 +79,14 @@ namespace dradafen.Tests
                     Assert.Same(w, main.groupBox1.Parent);
                     Assert.Same(w, main.groupBox4.Parent);
                     Assert.True(main.groupBox1.Visible && main.groupBox4.Visible);
-                    Assert.Equal(new System.Drawing.Size(432, 291), main.groupBox1.Size);
+                    foreach (GroupBox box in new[] { main.groupBox1, main.groupBox4 })
+                    {
+                        Assert.True(w.ClientRectangle.Contains(box.Bounds));
+                        foreach (Control c in box.Controls)
+                        {
+                            Assert.True(box.ClientRectangle.Contains(c.Bounds), c.Name);
+                        }
+                    }
                     w.Close();
                     Rig.Pump(20);
                     Assert.Same(main, main.groupBox1.Parent);
