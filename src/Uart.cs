@@ -85,7 +85,7 @@ namespace dradafen
             }
             try
             {
-                int left = Math.Max(0, quiet - (int)Math.Min(quiet, (DateTime.Now - unanswered).TotalMilliseconds));
+                int left = quiet - (int)Math.Min(quiet, (DateTime.Now - unanswered).TotalMilliseconds);
                 if (com.BytesToRead > 0 || !continue_loop && left > 0)
                 {
                     string stale = collect(l => false, quiet, left);
@@ -138,7 +138,7 @@ namespace dradafen
         /// </summary>
         public static bool receive_response_lines(out string lines)
         {
-            string buf = collect(l => l == "OK" || l == "ERROR", 0, timeout);
+            string buf = collect(l => l == "OK" || l == "ERROR", quiet, timeout);
             lines = buf.TrimEnd('\r', '\n');
             return buf != "";
         }
@@ -164,7 +164,7 @@ namespace dradafen
 
         /// <summary>
         /// Reads lines until last says a line ends the reply, nothing has come for first ms, or,
-        /// once something came, the line has been quiet for wait ms (quiet when wait is 0).
+        /// once something came, the line has been quiet for wait ms.
         /// </summary>
         static string collect(Func<string, bool> last, int wait, int first)
         {
@@ -183,7 +183,7 @@ namespace dradafen
                     continue;
                 }
                 pending += com.ReadExisting();
-                end = DateTime.Now.AddMilliseconds(wait > 0 ? wait : quiet);
+                end = DateTime.Now.AddMilliseconds(wait);
                 int nl;
                 while ((nl = pending.IndexOf('\n')) >= 0)
                 {

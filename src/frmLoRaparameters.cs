@@ -11,8 +11,7 @@ namespace dradafen
     public partial class frmLoRaparameters : Form
     {
         private frmMain frmmain;
-        private Point loc1, loc4;
-        private Size size1, size4;
+        private Rectangle bounds1, bounds4;
 
         public frmLoRaparameters(Form frm)
         {
@@ -23,10 +22,8 @@ namespace dradafen
 
         private void frmLoRaparameters_Load(object sender, EventArgs e)
         {
-            loc1 = frmmain.groupBox1.Location;
-            size1 = frmmain.groupBox1.Size;
-            loc4 = frmmain.groupBox4.Location;
-            size4 = frmmain.groupBox4.Size;
+            bounds1 = frmmain.groupBox1.Bounds;
+            bounds4 = frmmain.groupBox4.Bounds;
             // The model designers shrink the boxes while hidden: each is grown again to hold all
             // its controls, as frmMain's designer lays them out.
             fit(frmmain.groupBox1, 10, 10);
@@ -55,8 +52,8 @@ namespace dradafen
             frmmain.groupBox4.Visible = false;
             frmmain.Controls.Add(frmmain.groupBox1);
             frmmain.Controls.Add(frmmain.groupBox4);
-            frmmain.groupBox1.SetBounds(loc1.X, loc1.Y, size1.Width, size1.Height);
-            frmmain.groupBox4.SetBounds(loc4.X, loc4.Y, size4.Width, size4.Height);
+            frmmain.groupBox1.Bounds = bounds1;
+            frmmain.groupBox4.Bounds = bounds4;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Web.Script.Serialization;
@@ -65,12 +66,7 @@ namespace dradafen.Tests
             t.Interval = 50;
             t.Tick += (s, e) =>
             {
-                List<Form> open = new List<Form>();
-                foreach (Form f in Application.OpenForms)
-                {
-                    open.Add(f);
-                }
-                foreach (Form f in open)
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text != null && f.Visible && answered.Add(f))
@@ -100,12 +96,7 @@ namespace dradafen.Tests
         {
             item.PerformClick();
             Pump(50);
-            T found = null;
-            foreach (Form f in Application.OpenForms)
-            {
-                found = f as T ?? found;
-            }
-            return found;
+            return Application.OpenForms.OfType<T>().Last();
         }
 
         public static void Pump(int ms)
@@ -154,12 +145,7 @@ namespace dradafen.Tests
         public void Dispose()
         {
             Uart.close();
-            List<Form> open = new List<Form>();
-            foreach (Form f in Application.OpenForms)
-            {
-                open.Add(f);
-            }
-            open.ForEach(f => f.Dispose());
+            Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Dispose());
             Main.Dispose();
             device.Kill();
             device.WaitForExit();
