@@ -18,7 +18,7 @@ namespace dradafen
         private void btnRead_Click(object sender, EventArgs e)
         {
             string json = "";
-            if (protocol.GetLatestValue(out json) == false)
+            if (protocol.GetLatestValue(out json) == false || json == "")
             {
                 return;
             }

@@ -81,7 +81,7 @@ namespace dradafen
             }
             // This is checked on every opening because the clipboard can change outside this
             // program.
-            if (Clipboard.GetDataObject().GetDataPresent(DataFormats.Text))
+            if (Clipboard.ContainsText())
             {
                 CMpaste.Enabled = true;
             }

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -99,7 +101,17 @@ namespace dradafen.Tests
             {
                 Rig.Click(rig.Main, "btnGetSN");
                 Assert.NotEqual("", rig.Main.rtxtContent.Text);
-                foreach (ToolStripItem item in rig.Main.rtxtContent.ContextMenuStrip.Items)
+                ContextMenuStrip menu = rig.Main.rtxtContent.ContextMenuStrip;
+                ToolStripItem paste = menu.Items.Cast<ToolStripItem>().First(i => i.Text == "Paste");
+                Clipboard.Clear();
+                menu.Show(rig.Main.rtxtContent, new Point(5, 5));
+                menu.Close();
+                Assert.False(paste.Enabled);
+                Clipboard.SetText("abc");
+                menu.Show(rig.Main.rtxtContent, new Point(5, 5));
+                menu.Close();
+                Assert.True(paste.Enabled);
+                foreach (ToolStripItem item in menu.Items)
                 {
                     if (item.Text == "Delete all")
                     {

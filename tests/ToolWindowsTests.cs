@@ -76,6 +76,12 @@ namespace dradafen.Tests
         [Fact]
         public void DeviceStatusListsTheLatestRecord()
         {
+            using (Rig rig = new Rig())
+            {
+                frmStatus w = Rig.Open<frmStatus>(rig.Main.deviceStatusToolStripMenuItem);
+                Rig.Click(w, "btnRead");
+                Assert.Empty(Rig.Find<ListBox>(w, "lstStatus").Items);
+            }
             using (Rig rig = new Rig(null, "--records 2"))
             {
                 frmStatus w = Rig.Open<frmStatus>(rig.Main.deviceStatusToolStripMenuItem);
