@@ -105,7 +105,12 @@ namespace dradafen
                 // uint minus int is computed as long, so this stays correct and is never negative.
                 if (totalItems - i * frmCnt > 0)
                 {
-                    protocol.GetLogFrame(i * frmCnt, (int)(totalItems - i * frmCnt), subType, out strData);
+                    if (!protocol.GetLogFrame(i * frmCnt, (int)(totalItems - i * frmCnt), subType, out strData))
+                    {
+                        MessageBox.Show("Read data log error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        progBarRead.Visible = false;
+                        return;
+                    }
                     File.AppendAllText(m_LogdataName, strData, System.Text.Encoding.Default);
                 }
 
@@ -114,7 +119,11 @@ namespace dradafen
                 MessageBox.Show("Read log data done. " + totalItems.ToString() + " items read.", "Promotion", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 progBarRead.Visible = false;
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("Read data log error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                progBarRead.Visible = false;
+            }
 
         }
 

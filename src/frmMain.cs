@@ -659,7 +659,7 @@ namespace dradafen
 
         private void btnSetAES_Click(object sender, EventArgs e)
         {
-            String strAES = txtAES.Text;
+            String strAES = txtAES.Text.Replace(" ", "");
             string messageBoxText = "";
             messageBoxText += "Do you really want to continue?";
 
@@ -668,8 +668,8 @@ namespace dradafen
             {
                 return;
             }
-            // 32 hex characters make the 16 bytes of an AES-128 key. The length is counted on the
-            // raw text, before any spaces are removed.
+            // 32 hex characters make the 16 bytes of an AES-128 key. The length is counted after
+            // the spaces are removed.
             if( strAES.Length != 32)
             {
                 MessageBox.Show("String length error !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -680,7 +680,7 @@ namespace dradafen
             try
             {
                 // The key is parsed only to check that it is hex. The bytes are discarded and the
-                // text itself is sent.
+                // text without its spaces is sent.
                 byte[] bytes = ConvertHexStringToBytes(strAES);
             }
             catch
@@ -689,7 +689,7 @@ namespace dradafen
                 return;
             }
 
-            protocol.ExeCommand("AT+AESKEY=" + txtAES.Text + "\r\n");
+            protocol.ExeCommand("AT+AESKEY=" + strAES + "\r\n");
 
         }
         /// <summary>

@@ -253,15 +253,15 @@ namespace dradafen
             int wi = 0;
             bool bRes = false;
             bRes = int.TryParse(txtRawLow0.Text, out wi);
-            // This check accepts 0 through 65534.
-            if (!bRes || wi >= 65535 || wi < 0)
+            // This check accepts 0 through 65535.
+            if (!bRes || wi > 65535 || wi < 0)
             {
                 MessageBox.Show("The Raw Low value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             bRes = int.TryParse(txtRawHigh0.Text, out wi);
-            if (!bRes || wi >= 65535 || wi < 0)
+            if (!bRes || wi > 65535 || wi < 0)
             {
                 MessageBox.Show("The Raw High value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

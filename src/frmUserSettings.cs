@@ -321,15 +321,16 @@ namespace dradafen
         private void btnSetTime_Click(object sender, EventArgs e)
         {
             string str = "";
+            DateTime now = DateTime.Now;
             // The year is sent as an offset from 2000, with fields joined by ':' and no zero
             // padding. A month of 3 and an hour of 9 go out as "3" and "9". Local time is used,
-            // not UTC.
-            str += (DateTime.Now.Year - 2000).ToString() + ":";
-            str += DateTime.Now.Month.ToString() + ":";
-            str += DateTime.Now.Day.ToString() + ":";
-            str += DateTime.Now.Hour.ToString() + ":";
-            str += DateTime.Now.Minute.ToString() + ":";
-            str += DateTime.Now.Second.ToString();
+            // not UTC, and every field comes from the same reading of the clock.
+            str += (now.Year - 2000).ToString() + ":";
+            str += now.Month.ToString() + ":";
+            str += now.Day.ToString() + ":";
+            str += now.Hour.ToString() + ":";
+            str += now.Minute.ToString() + ":";
+            str += now.Second.ToString();
             protocol.ExeCommand("AT+TIME=" + str + "\r\n");
         }
 

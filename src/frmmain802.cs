@@ -23,7 +23,7 @@ namespace dradafen
         }
 
         /// <summary>
-        /// Fits rtxtContent between the send button and the status strip with 5 px gaps, 25 px
+        /// Fits rtxtContent 5 px below the send button and down to the status strip, 25 px
         /// narrower than the form.
         /// </summary>
         private void frmmain802_Load(object sender, EventArgs e)

@@ -257,14 +257,14 @@ namespace dradafen
         private void btnSetRawEU0_Click(object sender, EventArgs e)
         {
             int iula = 0;
-            // The accepted raw range is 0 to 65534 inclusive, because the upper test is strict.
+            // The accepted raw range is 0 to 65535 inclusive.
             // iula is reused by each check, and only pass or fail matters.
-            if (false == (int.TryParse(txtRawLow0.Text, out iula) && iula < 65535 && iula >= 0))
+            if (false == (int.TryParse(txtRawLow0.Text, out iula) && iula <= 65535 && iula >= 0))
             {
                 MessageBox.Show("The Raw Low value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (false == (int.TryParse(txtRawHigh0.Text, out iula) && iula < 65535 && iula >= 0))
+            if (false == (int.TryParse(txtRawHigh0.Text, out iula) && iula <= 65535 && iula >= 0))
             {
                 MessageBox.Show("The Raw High value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

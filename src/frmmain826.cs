@@ -256,9 +256,8 @@ namespace dradafen
 			int val = 0;
 
 			bool result = int.TryParse(this.txtCommLossTime1.Text, out val);
-			// This accepts 0 to 65534. The command then carries the typed text, not the parsed
-			// val.
-			if (!(result && val < 65535 && val >= 0))
+			// This accepts 0 to 65535. The command then carries the parsed val.
+			if (!(result && val <= 65535 && val >= 0))
 			{
 				MessageBox.Show("Time1 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
@@ -266,10 +265,15 @@ namespace dradafen
 
 			}
 
+			if (cmbDOCommLossStatus1.SelectedIndex < 0)
+			{
+				MessageBox.Show("Please choose DO1 action first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
+
 			// The action is sent as the combo index: LATCH=0, SET=1, RESET=2. For example, DO1 set
-			// to SET after 30 s sends "AT+DOCOMMLOSS=0,1,30\r\n". With no action chosen, the index
-			// is -1 and goes out as is.
-			protocol.ExeCommand("AT+DOCOMMLOSS=0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + txtCommLossTime1.Text + "\r\n");
+			// to SET after 30 s sends "AT+DOCOMMLOSS=0,1,30\r\n".
+			protocol.ExeCommand("AT+DOCOMMLOSS=0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + val.ToString() + "\r\n");
 
 
 		}
@@ -281,15 +285,21 @@ namespace dradafen
 			int val = 0;
 
 			bool result = int.TryParse(this.txtCommLossTime2.Text, out val);
-			if (!(result && val < 65535 && val >= 0))
+			if (!(result && val <= 65535 && val >= 0))
 			{
 				MessageBox.Show("Time2 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 
 			}
 
+			if (cmbDOCommLossStatus2.SelectedIndex < 0)
+			{
+				MessageBox.Show("Please choose DO2 action first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
+
 			// DO2 uses output index 1 in the same command format.
-			protocol.ExeCommand("AT+DOCOMMLOSS=1," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + txtCommLossTime2.Text + "\r\n");
+			protocol.ExeCommand("AT+DOCOMMLOSS=1," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + val.ToString() + "\r\n");
 		}
 
 		private void label13_Click(object sender, EventArgs e)
@@ -300,7 +310,7 @@ namespace dradafen
 		{
 			int val = -100;
 
-			// Node ID must be 0 to 127 inclusive. The raw text is sent, not val.
+			// Node ID must be 0 to 127 inclusive. The parsed val is sent.
 			if(int.TryParse(txtID.Text,out val)&&val>=0&&val<=127)
 			{
 				val = val;
@@ -312,7 +322,7 @@ namespace dradafen
 			}
 
 
-			 protocol.ExeCommand("AT+ID=" + txtID.Text + "\r\n");
+			 protocol.ExeCommand("AT+ID=" + val.ToString() + "\r\n");
 
 
 		}

@@ -80,30 +80,42 @@ namespace dradafen
         {
             int v = 0;
             bool b = Int32.TryParse(txtCommLossTime1.Text, out v);
-            // Accepts 0 to 65534, because the strict less-than rejects 65535 itself.
-            if (!(b && (v < 65535) && (v >= 0)))
+            // Accepts 0 to 65535.
+            if (!(b && (v <= 65535) && (v >= 0)))
             {
                 MessageBox.Show("Time1 value should be between 0 and 65535 !", "Error",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (cmbDOCommLossStatus1.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please choose DO1 action first", "Error",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The command fields are the output index 0, the combo index (0 LATCH, 1 SET, 2 RESET)
-            // and the seconds text as typed. With nothing selected, the index is -1.
-            protocol.ExeCommand("AT+DOCOMMLOSS=0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + txtCommLossTime1.Text + "\r\n");
+            // and the parsed seconds.
+            protocol.ExeCommand("AT+DOCOMMLOSS=0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + v.ToString() + "\r\n");
         }
 
         private void btnSet2_Click(object sender, EventArgs e)
         {
             int v = 0;
             bool b = Int32.TryParse(txtCommLossTime2.Text, out v);
-            if (!(b && (v < 65535) && (v >= 0)))
+            if (!(b && (v <= 65535) && (v >= 0)))
             {
                 MessageBox.Show("Time2 value should be between 0 and 65535 !", "Error",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (cmbDOCommLossStatus2.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please choose DO2 action first", "Error",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Output index 1 addresses DO2. The range rule is the same as for Time1.
-            protocol.ExeCommand("AT+DOCOMMLOSS=1," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + txtCommLossTime2.Text + "\r\n");
+            protocol.ExeCommand("AT+DOCOMMLOSS=1," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + v.ToString() + "\r\n");
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -148,7 +160,7 @@ namespace dradafen
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            protocol.ExeCommand("AT+ID="+txtID.Text+"\r\n");
+            protocol.ExeCommand("AT+ID="+Id.ToString()+"\r\n");
         }
         private void btnGetChALL_Click(object sender, EventArgs e)
         {

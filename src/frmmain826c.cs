@@ -63,17 +63,22 @@ namespace dradafen
             int i = 0;
             bool tmp;
             tmp = int.TryParse(txtCommLossTime1.Text, out i);
-            // Accepts 0 through 65534. Text that isn't a whole number fails TryParse and shows the
+            // Accepts 0 through 65535. Text that isn't a whole number fails TryParse and shows the
             // same error.
-            if (!(tmp && i < 65535) || (i < 0))
+            if (!(tmp && i <= 65535) || (i < 0))
             {
                 MessageBox.Show("Time1 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
-            // The combo index (0 LATCH, 1 SET, 2 RESET, in the designer's order) and the raw text
-            // box string are sent, e.g. "AT+DOCOMMLOSS=0,1,30\r\n".
-            protocol.ExeCommand("AT+DOCOMMLOSS=" + "0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + txtCommLossTime1.Text + "\r\n");
+            if (cmbDOCommLossStatus1.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please choose DO1 action first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            // The combo index (0 LATCH, 1 SET, 2 RESET, in the designer's order) and the parsed
+            // seconds are sent, e.g. "AT+DOCOMMLOSS=0,1,30\r\n".
+            protocol.ExeCommand("AT+DOCOMMLOSS=" + "0," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + i.ToString() + "\r\n");
         }
 
         private void btnGetComLoss_Click(object sender, EventArgs e)
@@ -114,7 +119,7 @@ namespace dradafen
                 MessageBox.Show("The value should be between 0 and 127 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            protocol.ExeCommand("AT+ID=" + txtID.Text + "\r\n");
+            protocol.ExeCommand("AT+ID=" + i.ToString() + "\r\n");
         }
 
         private void btnGetID_Click(object sender, EventArgs e)

@@ -41,29 +41,39 @@ namespace dradafen
         {
             int x = 0;
             bool isNum = int.TryParse(txtCommLossTime1.Text, out x);
-            // Only 0 to 65534 pass this check.
-            if ((!isNum) || (x >= 65535) || x < 0)
+            // Only 0 to 65535 pass this check.
+            if ((!isNum) || (x > 65535) || x < 0)
             {
                 MessageBox.Show("Time1 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (cmbDOCommLossStatus1.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please choose DO1 action first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The second field is the combo index, so the item order NULL, LATCH, UNLATCH fixes
-            // the codes 0, 1, 2. The text is sent as typed, e.g. "AT+DOCOMMLOSS=0,1,30" for DO1
+            // the codes 0, 1, 2. The parsed seconds are sent, e.g. "AT+DOCOMMLOSS=0,1,30" for DO1
             // LATCH after 30 s.
-            protocol.ExeCommand("AT+DOCOMMLOSS=" + 0 + "," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + txtCommLossTime1.Text + "\r\n");
+            protocol.ExeCommand("AT+DOCOMMLOSS=" + 0 + "," + cmbDOCommLossStatus1.SelectedIndex.ToString() + "," + x.ToString() + "\r\n");
         }
 
         private void btnSet2_Click(object sender, EventArgs e)
         {
             int x = 0;
             bool isNum = int.TryParse(txtCommLossTime2.Text, out x);
-            if ((!isNum) || (x >= 65535) || x<0)
+            if ((!isNum) || (x > 65535) || x<0)
             {
                 MessageBox.Show("Time2 value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (cmbDOCommLossStatus2.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please choose DO2 action first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Same format as DO1 but with output index 1.
-            protocol.ExeCommand("AT+DOCOMMLOSS=" + 1 + "," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + txtCommLossTime2.Text + "\r\n");
+            protocol.ExeCommand("AT+DOCOMMLOSS=" + 1 + "," + cmbDOCommLossStatus2.SelectedIndex.ToString() + "," + x.ToString() + "\r\n");
 
         }
 
@@ -132,7 +142,13 @@ namespace dradafen
 
         private void btnSetLatchTime_Click(object sender, EventArgs e)
         {
-             protocol.ExeCommand("AT+LATCHTIME=" + txtLatchTime.Text + "\r\n");
+            ushort val = 0;
+            if (!ushort.TryParse(txtLatchTime.Text, out val))
+            {
+                MessageBox.Show("The value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            protocol.ExeCommand("AT+LATCHTIME=" + val.ToString() + "\r\n");
         }
 
         private void btnSetId_Click(object sender, EventArgs e)
@@ -149,7 +165,7 @@ namespace dradafen
                 return;
             }
 
-            protocol.ExeCommand("AT+ID=" + txtID.Text + "\r\n");
+            protocol.ExeCommand("AT+ID=" + nId.ToString() + "\r\n");
 
         }
 

@@ -3771,8 +3771,8 @@ namespace dradafen
                     if (prgBar != null)
                     {
                         // Integer percent of the bytes acked so far. For 2500 bytes the bar shows
-                        // 40, then 81, then 100.
-                        prgBar.Value = (cur_addr * 100) / byteStream.Length;
+                        // 40, then 81, then 100. An empty file shows 100 once its frame is acked.
+                        prgBar.Value = byteStream.Length == 0 ? 100 : (cur_addr * 100) / byteStream.Length;
                     }
                     // This pumps the message loop so the form can repaint the bar between chunks.
                     // Other UI events can also run while the upload is still going.

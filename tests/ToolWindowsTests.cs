@@ -52,10 +52,14 @@ namespace dradafen.Tests
         [Fact]
         public void RecordWithoutMagicWordEndsInReadError()
         {
-            using (Rig rig = new Rig(null, "--records 20 --bad 3"))
+            // Record 3 is in a whole frame of 15, record 17 in the last, partial one.
+            foreach (string bad in new[] { "3", "17" })
             {
-                frmLogData w = Rig.Open<frmLogData>(rig.Main.readLogDataToolStripMenuItem);
-                Assert.Equal("Read data log error", Rig.Click(w, "btnReadLogData").Single());
+                using (Rig rig = new Rig(null, "--records 20 --bad " + bad))
+                {
+                    frmLogData w = Rig.Open<frmLogData>(rig.Main.readLogDataToolStripMenuItem);
+                    Assert.Equal("Read data log error", Rig.Click(w, "btnReadLogData").Single());
+                }
             }
         }
 
