@@ -227,7 +227,7 @@ namespace dradafen
         private void btnGetRawEU0_Click(object sender, EventArgs e)
         {
             string str_value = "";
-            if (protocol.GeRawEU(curChannel, out str_value) == true)
+            if (protocol.GetRawEU(curChannel, out str_value) == true)
             {
                 try
                 {

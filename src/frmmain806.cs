@@ -240,7 +240,7 @@ namespace dradafen
             string svalue = "";
             // The reply order is rawLow, rawHigh, euLow, euHigh. A short reply fills the boxes in
             // that order up to the missing field and leaves the rest unchanged.
-            if (protocol.GeRawEU(curChannel, out svalue))
+            if (protocol.GetRawEU(curChannel, out svalue))
             {
                 try
                 {
@@ -343,7 +343,7 @@ namespace dradafen
             string svalue = "";
             // Hold time comes back as a string and is shown without parsing. The unit label next
             // to it is ms.
-            if (protocol.GetHoldTimee(curChannel, out svalue))
+            if (protocol.GetHoldTime(curChannel, out svalue))
             {
                 try
                 {

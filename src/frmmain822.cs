@@ -255,7 +255,7 @@ namespace dradafen
         {
             string value = "";
 
-            if (protocol.GeRawEU(curChannel, out value))
+            if (protocol.GetRawEU(curChannel, out value))
             {
                 try
                 {

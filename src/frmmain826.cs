@@ -204,7 +204,7 @@ namespace dradafen
 
 			string str = "";
 
-			if (protocol.GeDoCommLoss(0, out str))
+			if (protocol.GetDoCommLoss(0, out str))
 			{
 				try
 				{
@@ -229,7 +229,7 @@ namespace dradafen
 
 
 			// DO2 is queried even if the DO1 query failed.
-			if (protocol.GeDoCommLoss(1, out str))
+			if (protocol.GetDoCommLoss(1, out str))
 			{
 				try
 				{
@@ -343,7 +343,7 @@ namespace dradafen
 		{
 			string str = "";
 
-			if (protocol.GePulseConfig(curChannel, out str))
+			if (protocol.GetPulseConfig(curChannel, out str))
 			{
                 try
                 {

@@ -51,7 +51,7 @@ namespace dradafen
         private void btnGetPulseMode_Click(object sender, EventArgs e)
         {
             string issue = "";
-            if (protocol.GePulseConfig(curChannel, out issue))
+            if (protocol.GetPulseConfig(curChannel, out issue))
             {
                 try
                 {
@@ -121,7 +121,7 @@ namespace dradafen
         private void button2_Click(object sender, EventArgs e)
         {
             string issue = "";
-            if (protocol.GeDoCommLoss(0, out issue))
+            if (protocol.GetDoCommLoss(0, out issue))
             {
 
                 try
@@ -136,7 +136,7 @@ namespace dradafen
             }
 
             // Runs whatever the DO1 query returned.
-            if (protocol.GeDoCommLoss(1, out issue))
+            if (protocol.GetDoCommLoss(1, out issue))
             {
 
                 try

@@ -25,7 +25,7 @@ namespace dradafen
         private void btnGetPulseMode_Click(object sender, EventArgs e)
         {
             string strRcv = "";
-            if (protocol.GePulseConfig(0, out strRcv))
+            if (protocol.GetPulseConfig(0, out strRcv))
             {
                 try
                 {
@@ -84,7 +84,7 @@ namespace dradafen
         private void btnGetComLoss_Click(object sender, EventArgs e)
         {
             string strRcv = "";
-            if (protocol.GeDoCommLoss(0, out strRcv))
+            if (protocol.GetDoCommLoss(0, out strRcv))
             {
                 try
                 {

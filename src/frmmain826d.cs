@@ -80,7 +80,7 @@ namespace dradafen
         private void btnGetComLoss_Click(object sender, EventArgs e)
         {
             string aData = "";
-            if (protocol.GeDoCommLoss(0, out aData))
+            if (protocol.GetDoCommLoss(0, out aData))
             {
                 try
                 {
@@ -102,7 +102,7 @@ namespace dradafen
 
 
             // DO2 is queried even when the DO1 query failed.
-            if (protocol.GeDoCommLoss(1, out aData))
+            if (protocol.GetDoCommLoss(1, out aData))
             {
                 try
                 {

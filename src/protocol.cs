@@ -301,7 +301,7 @@ namespace dradafen
         /// <summary>
         /// Returns the +AIRAWEU value for one channel as raw text, without parsing it.
         /// </summary>
-        public static bool GeRawEU(int index, out string outval)
+        public static bool GetRawEU(int index, out string outval)
         {
             outval = "";
             bool result;
@@ -346,7 +346,7 @@ namespace dradafen
         /// <summary>
         /// Returns the +DOCOMMLOSS value for one channel as raw text.
         /// </summary>
-        public static bool GeDoCommLoss(int index, out string outval)
+        public static bool GetDoCommLoss(int index, out string outval)
         {
             outval = "";
             bool result;
@@ -391,7 +391,7 @@ namespace dradafen
         /// <summary>
         /// Returns the +TRIPCONFIG value for one channel as raw text.
         /// </summary>
-        public static bool GeTripConfig(int index, out string outval)
+        public static bool GetTripConfig(int index, out string outval)
         {
             outval = "";
             bool result;
@@ -1544,7 +1544,7 @@ namespace dradafen
         /// <summary>
         /// Returns the +PULSE value for one channel as raw text.
         /// </summary>
-        public static bool GePulseConfig(int index, out string outval)
+        public static bool GetPulseConfig(int index, out string outval)
         {
             outval = "";
             bool result;
@@ -2834,7 +2834,7 @@ namespace dradafen
         /// Unindexed hold-time query. It goes through AtCmdDict, so it starts with CRLF, unlike the
         /// indexed overload.
         /// </summary>
-        public static bool GetHoldTimee(out string outval)
+        public static bool GetHoldTime(out string outval)
         {
             outval = "";
             bool result;
@@ -3948,7 +3948,7 @@ namespace dradafen
         /// <summary>
         /// Indexed hold-time query. The literal has no leading CRLF, and the index follows the "?".
         /// </summary>
-        public static bool GetHoldTimee(int index, out string outval)
+        public static bool GetHoldTime(int index, out string outval)
         {
             outval = "";
             bool result;
