@@ -23,7 +23,7 @@ namespace dradafen
         private frmAbout      frmabout;
         private frmStatus     frmstate;
         private frmBypass     frmbypass;
-        private frmUserSettings frmusersettting;
+        private frmUserSettings frmusersetting;
         private frmLoRaparameters frmLoRaparameters;        
         private int _previousWidth;
         private int _previousHeight;
@@ -51,8 +51,8 @@ namespace dradafen
         private void FrmMain_Load(object sender, EventArgs e)
         {
             // This runs once at load, so the log box is placed before the form first appears.
-            Form1_SizeChanged(sender, e);
-            logger.inital(this);
+            frmMain_SizeChanged(sender, e);
+            logger.init(this);
             txtmenu = new txtboxMenu(this.rtxtContent);
             // This must match the US915 branch of cmbFreqPlan_SelectedIndexChanged. It is built
             // here because cmbFreqPlan has no selection at load, so that handler has not run. The
@@ -95,7 +95,7 @@ namespace dradafen
             // Only direct children of the form are searched, hidden ones included. Distance is
             // measured from top to top, so the result is the control whose top is closest, which
             // need not be the one whose bottom is lowest. The result is null when nothing lies
-            // above, and Form1_SizeChanged needs a non-null result.
+            // above, and frmMain_SizeChanged needs a non-null result.
             Control nearestControl = null;
             int nearestDistance = int.MaxValue;
 
@@ -142,7 +142,7 @@ namespace dradafen
         /// Places the log box 5 px below the nearest control above it and stretches it down to the
         /// top of the status strip. Its width is the form width less 25 px.
         /// </summary>
-        public void Form1_SizeChanged(object sender, EventArgs e)
+        public void frmMain_SizeChanged(object sender, EventArgs e)
         {
             // 获取rtxtContent上方的最近控件
             Control controlAbove = GetNearestControlAbove(this.rtxtContent);
@@ -392,12 +392,12 @@ namespace dradafen
         }
         private void userSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (frmusersettting == null || frmusersettting.IsDisposed)
+            if (frmusersetting == null || frmusersetting.IsDisposed)
             {
-                frmusersettting = new frmUserSettings(this);
+                frmusersetting = new frmUserSettings(this);
             }
-            frmusersettting.Show();
-            frmusersettting.BringToFront();
+            frmusersetting.Show();
+            frmusersetting.BringToFront();
         }
 
         /// <summary>

@@ -115,8 +115,8 @@ namespace dradafen
             this.Text = "RWPT806 setting tool";
 
             // Places the log box under groupBox5 and stretches it down to the status strip, with a
-            // 5 px gap. A 25 px width allowance covers the window border. sizechange806 repeats
-            // these four lines, so both must stay identical.
+            // 5 px gap. A 25 px width allowance covers the window border. frmmain806_SizeChanged
+            // repeats these four lines, so both must stay identical.
             this.rtxtContent.Top = groupBox5.Bottom + 5;
             this.rtxtContent.Left = 5;
             this.rtxtContent.Width = this.Width - 25;
@@ -395,7 +395,7 @@ namespace dradafen
         /// <summary>
         /// Same layout as in frmmain806_Load, rerun whenever the form is resized.
         /// </summary>
-        private void sizechange806(object sender, EventArgs e)
+        private void frmmain806_SizeChanged(object sender, EventArgs e)
         {
             this.rtxtContent.Top = groupBox5.Bottom + 5;
             this.rtxtContent.Left = 5;
@@ -2258,7 +2258,7 @@ namespace dradafen
             this.Name = "frmmain806";
             this.Text = "frmmain806";
             this.Load += new System.EventHandler(this.frmmain806_Load);
-            this.SizeChanged += new System.EventHandler(this.sizechange806);
+            this.SizeChanged += new System.EventHandler(this.frmmain806_SizeChanged);
             this.Controls.SetChildIndex(this.groupBox5, 0);
             this.Controls.SetChildIndex(this.groupBox8, 0);
             this.Controls.SetChildIndex(this.btnSensorPoweron, 0);

@@ -15,7 +15,7 @@ namespace dradafen
         /// <summary>
         /// Takes the log box of the main window and opens a new log file named after the start time.
         /// </summary>
-        public static void inital(Form frm)
+        public static void init(Form frm)
         {
             m_Box = ((frmMain)frm).rtxtContent;
             string dir = AppDomain.CurrentDomain.BaseDirectory + "Log" + Path.DirectorySeparatorChar;

@@ -11,7 +11,7 @@ namespace dradafen
         private ToolStripMenuItem CMcopy = new ToolStripMenuItem("Copy");
         private ToolStripMenuItem CMcut = new ToolStripMenuItem("Cut");
         private ToolStripMenuItem CMdel = new ToolStripMenuItem("Delete all");
-        private ToolStripMenuItem CMcancle = new ToolStripMenuItem("Undo");
+        private ToolStripMenuItem CMundo = new ToolStripMenuItem("Undo");
         private ToolStripMenuItem CMpaste = new ToolStripMenuItem("Paste");
         private ToolStripMenuItem CMselectall = new ToolStripMenuItem("Select all");
         private ToolStripMenuItem CMalign = new ToolStripMenuItem("Align right");
@@ -35,7 +35,7 @@ namespace dradafen
             richMenu.Items.Add(CMcopy);
             richMenu.Items.Add(CMcut);
             richMenu.Items.Add(CMdel);
-            richMenu.Items.Add(CMcancle);
+            richMenu.Items.Add(CMundo);
             richMenu.Items.Add(CMpaste);
             richMenu.Items.Add(CMselectall);
             richMenu.Items.Add(CMalign);
@@ -45,17 +45,17 @@ namespace dradafen
             CMcopy.Click += CMcopy_Click;
             CMcut.Click += CMcut_Click;
             CMdel.Click += CMdel_Click;
-            CMcancle.Click += CMcancle_Click;
+            CMundo.Click += CMundo_Click;
             CMpaste.Click += CMpaste_Click;
             CMselectall.Click += CMselectall_Click;
             CMalign.Click += CMalign_Click;
             CMfont.Click += CMfont_Click;
             CMopenFile.Click += CMopenFile_Click;
             CMopenLoc.Click += CMopenLoc_Click;
-            richMenu.Opened += contextMenuStrip1_Opened;
+            richMenu.Opened += richMenu_Opened;
         }
 
-        private void contextMenuStrip1_Opened(object sender, System.EventArgs e)
+        private void richMenu_Opened(object sender, System.EventArgs e)
         {
             if (txtBox.SelectedText.Length > 0)
             {
@@ -73,11 +73,11 @@ namespace dradafen
             }
             if (txtBox.CanUndo)
             {
-                CMcancle.Enabled = true;
+                CMundo.Enabled = true;
             }
             else
             {
-                CMcancle.Enabled = false;
+                CMundo.Enabled = false;
             }
             // This is checked on every opening because the clipboard can change outside this
             // program.
@@ -98,9 +98,9 @@ namespace dradafen
                 CMselectall.Enabled = false;
             }
         }
-        void CMcancle_Click(object sender, EventArgs e)
+        void CMundo_Click(object sender, EventArgs e)
         {
-            if (CMcancle.Enabled)
+            if (CMundo.Enabled)
             {
                 txtBox.Undo();
                 // Emptying the undo buffer right after undoing allows only one undo step per edit,
