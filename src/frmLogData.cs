@@ -54,14 +54,14 @@ namespace dradafen
                 // The reply is comma-separated. Field 0 is the record count and field 2 is the
                 // subtype passed with every frame request.
                 string[] sArray = System.Text.RegularExpressions.Regex.Split(strData, ",");
-                bool books_time = UInt32.TryParse(sArray[0], out totalItems);
-                if (books_time == false)
+                bool bRes = UInt32.TryParse(sArray[0], out totalItems);
+                if (bRes == false)
                 {
                     return;
                 }
 
-                books_time = UInt32.TryParse(sArray[2], out subType);
-                if (books_time == false)
+                bRes = UInt32.TryParse(sArray[2], out subType);
+                if (bRes == false)
                 {
                     return;
                 }
@@ -175,8 +175,8 @@ namespace dradafen
             try
             {
                 string[] sArray = System.Text.RegularExpressions.Regex.Split(strData, ",");
-                bool books_time = UInt32.TryParse(sArray[0], out totalItems);
-                if (books_time == false)
+                bool bRes = UInt32.TryParse(sArray[0], out totalItems);
+                if (bRes == false)
                 {
                     return;
                 }

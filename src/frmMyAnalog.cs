@@ -250,34 +250,34 @@ namespace dradafen
         /// </summary>
         private void btnSetRawEU0_Click(object sender, EventArgs e)
         {
-            int wi = 0;
+            int val = 0;
             bool bRes = false;
-            bRes = int.TryParse(txtRawLow0.Text, out wi);
+            bRes = int.TryParse(txtRawLow0.Text, out val);
             // This check accepts 0 through 65535.
-            if (!bRes || wi > 65535 || wi < 0)
+            if (!bRes || val > 65535 || val < 0)
             {
                 MessageBox.Show("The Raw Low value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            bRes = int.TryParse(txtRawHigh0.Text, out wi);
-            if (!bRes || wi > 65535 || wi < 0)
+            bRes = int.TryParse(txtRawHigh0.Text, out val);
+            if (!bRes || val > 65535 || val < 0)
             {
                 MessageBox.Show("The Raw High value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
 
-            bRes = int.TryParse(txtEULow0.Text, out wi);
+            bRes = int.TryParse(txtEULow0.Text, out val);
             // This check accepts -32767 through 32768 inclusive.
-            if (!bRes || wi > 32768 || wi < -32767)
+            if (!bRes || val > 32768 || val < -32767)
             {
                 MessageBox.Show("The EU Low value should be between -32767 and 32768 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            bRes = int.TryParse(txtEUHigh0.Text, out wi);
-            if (!bRes || wi > 32768 || wi < -32767)
+            bRes = int.TryParse(txtEUHigh0.Text, out val);
+            if (!bRes || val > 32768 || val < -32767)
             {
                 MessageBox.Show("The EU High value should be between -32767 and 32768 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

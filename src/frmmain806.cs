@@ -126,13 +126,13 @@ namespace dradafen
 
         private void btnUL0Get_Click(object sender, EventArgs e)
         {
-            ushort uleng = 0;
+            ushort value = 0;
             // A failed read leaves the text box unchanged.
-            if (protocol.GetUL(curChannel, out uleng))
+            if (protocol.GetUL(curChannel, out value))
             {
                 try
                 {
-                    this.txtUL0.Text = uleng.ToString();
+                    this.txtUL0.Text = value.ToString();
                 }
                 catch { }
             }
@@ -146,12 +146,12 @@ namespace dradafen
 
         private void btnLL0Get_Click(object sender, EventArgs e)
         {
-            ushort uleng = 0;
-            if (protocol.GetLL(curChannel, out uleng))
+            ushort value = 0;
+            if (protocol.GetLL(curChannel, out value))
             {
                 try
                 {
-                    this.txtLL0.Text = uleng.ToString();
+                    this.txtLL0.Text = value.ToString();
                 }
                 catch { }
             }
@@ -169,12 +169,12 @@ namespace dradafen
 
         private void btnVarThres0Get_Click(object sender, EventArgs e)
         {
-            ushort uleng = 0;
-            if (protocol.GetVariThres(curChannel, out uleng))
+            ushort value = 0;
+            if (protocol.GetVariThres(curChannel, out value))
             {
                 try
                 {
-                    this.txtVarThres0.Text = uleng.ToString();
+                    this.txtVarThres0.Text = value.ToString();
                 }
                 catch { }
             }
@@ -219,12 +219,12 @@ namespace dradafen
 
         private void btnGetZeroDeadband0_Click(object sender, EventArgs e)
         {
-            ushort uleng = 0;
-            if (protocol.GetZeroDeadband(curChannel, out uleng))
+            ushort value = 0;
+            if (protocol.GetZeroDeadband(curChannel, out value))
             {
                 try
                 {
-                    this.txtZeroDeadband0.Text = uleng.ToString();
+                    this.txtZeroDeadband0.Text = value.ToString();
                 }
                 catch { }
             }
@@ -256,27 +256,27 @@ namespace dradafen
 
         private void btnSetRawEU0_Click(object sender, EventArgs e)
         {
-            int iula = 0;
+            int val = 0;
             // The accepted raw range is 0 to 65535 inclusive.
-            // iula is reused by each check, and only pass or fail matters.
-            if (false == (int.TryParse(txtRawLow0.Text, out iula) && iula <= 65535 && iula >= 0))
+            // val is reused by each check, and only pass or fail matters.
+            if (false == (int.TryParse(txtRawLow0.Text, out val) && val <= 65535 && val >= 0))
             {
                 MessageBox.Show("The Raw Low value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (false == (int.TryParse(txtRawHigh0.Text, out iula) && iula <= 65535 && iula >= 0))
+            if (false == (int.TryParse(txtRawHigh0.Text, out val) && val <= 65535 && val >= 0))
             {
                 MessageBox.Show("The Raw High value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // The accepted EU range is -32767 to 32768 inclusive. Any failed field stops the
             // method before anything is sent.
-            if (false == (int.TryParse(txtEULow0.Text, out iula) && iula <= 32768 && iula >= -32767))
+            if (false == (int.TryParse(txtEULow0.Text, out val) && val <= 32768 && val >= -32767))
             {
                 MessageBox.Show("The EU Low value should be between -32767 and 32768 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (false == (int.TryParse(txtEUHigh0.Text, out iula) && iula <= 32768 && iula >= -32767))
+            if (false == (int.TryParse(txtEUHigh0.Text, out val) && val <= 32768 && val >= -32767))
             {
                 MessageBox.Show("The EU High value should be between -32767 and 32768 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -288,15 +288,15 @@ namespace dradafen
 
         private void btnGetOutType0_Click(object sender, EventArgs e)
         {
-            ushort uleng = 0;
+            ushort value = 0;
             // A reply of 0 selects Raw data and 1 selects EU. Any other value leaves both radio
             // buttons as they were.
-            if (protocol.GetAIOutputChType(curChannel, out uleng))
+            if (protocol.GetAIOutputChType(curChannel, out value))
             {
                 try
                 {
-                    if (uleng == 0) this.rBrawdata0.Checked = true;
-                    else if (uleng == 1) this.rBEU0.Checked = true;
+                    if (value == 0) this.rBrawdata0.Checked = true;
+                    else if (value == 1) this.rBEU0.Checked = true;
                 }
                 catch { }
             }
@@ -365,14 +365,14 @@ namespace dradafen
 
         private void btnGetSampleInterval_Click(object sender, EventArgs e)
         {
-            ushort uleng = 0;
+            ushort value = 0;
             // The sample interval is read without a channel argument, so it applies to the whole
             // device.
-            if (protocol.GetSampleInterval(out uleng))
+            if (protocol.GetSampleInterval(out value))
             {
                 try
                 {
-                    this.txtSampleInterval.Text = uleng.ToString();
+                    this.txtSampleInterval.Text = value.ToString();
                 }
                 catch { }
             }
@@ -380,15 +380,15 @@ namespace dradafen
 
         private void btnSetSampleInterval_Click(object sender, EventArgs e)
         {
-            int iula = -100;
-            // Zero, negatives and values above 65535 are rejected. iula starts at -100, but
+            int val = -100;
+            // Zero, negatives and values above 65535 are rejected. val starts at -100, but
             // TryParse overwrites it either way. The unit label here is seconds.
-            if (false == (int.TryParse(txtSampleInterval.Text, out iula) && iula > 0 && iula <= 65535))
+            if (false == (int.TryParse(txtSampleInterval.Text, out val) && val > 0 && val <= 65535))
             {
                 MessageBox.Show("The value should be between 1 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // Sends the typed text rather than iula. This command has no channel field.
+            // Sends the typed text rather than val. This command has no channel field.
             protocol.ExeCommand("AT+SAMPINTL=" + txtSampleInterval.Text + "\r\n");
         }
 

@@ -50,12 +50,12 @@ namespace dradafen
 
         private void btnGetPulseMode_Click(object sender, EventArgs e)
         {
-            string issue = "";
-            if (protocol.GetPulseConfig(curChannel, out issue))
+            string str = "";
+            if (protocol.GetPulseConfig(curChannel, out str))
             {
                 try
                 {
-                    string[] ret = System.Text.RegularExpressions.Regex.Split(issue, ",", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    string[] ret = System.Text.RegularExpressions.Regex.Split(str, ",", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     // Only a first field of exactly "1" means pulse mode. Any other reply clears
                     // the box.
                     if (ret[0].Trim() == "1") chkPulseMode.Checked = true;
@@ -120,13 +120,13 @@ namespace dradafen
 
         private void button2_Click(object sender, EventArgs e)
         {
-            string issue = "";
-            if (protocol.GetDoCommLoss(0, out issue))
+            string str = "";
+            if (protocol.GetDoCommLoss(0, out str))
             {
 
                 try
                 {
-                    string[] ret = System.Text.RegularExpressions.Regex.Split(issue, ",", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    string[] ret = System.Text.RegularExpressions.Regex.Split(str, ",", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     // The reply is the action index, then the seconds. An index outside 0 to 2
                     // throws here, so the time box keeps its old text as well.
                     cmbDOCommLossStatus1.SelectedIndex = Convert.ToInt32(ret[0]);
@@ -136,12 +136,12 @@ namespace dradafen
             }
 
             // Runs whatever the DO1 query returned.
-            if (protocol.GetDoCommLoss(1, out issue))
+            if (protocol.GetDoCommLoss(1, out str))
             {
 
                 try
                 {
-                    string[] ret = System.Text.RegularExpressions.Regex.Split(issue, ",", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    string[] ret = System.Text.RegularExpressions.Regex.Split(str, ",", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     cmbDOCommLossStatus2.SelectedIndex = Convert.ToInt32(ret[0]);
                     txtCommLossTime2.Text = ret[1];
                 }

@@ -125,11 +125,11 @@ namespace dradafen
         private void btnGetID_Click(object sender, EventArgs e)
         {
             Int16 nResponseDataLength = 0;
-            String strVersion;
+            String strId;
 
-            if (protocol.GetId(out strVersion))
+            if (protocol.GetId(out strId))
             {
-                txtID.Text = strVersion;
+                txtID.Text = strId;
             }
         }
     }

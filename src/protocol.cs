@@ -3690,7 +3690,6 @@ namespace dradafen
             StBasicAckFrame RecvFrame = new StBasicAckFrame();
             byte[] recvbyte;
             bool result;
-            byte[] sendframe;
             int cur_addr = 0;
             UInt16 segno = 0;
 
@@ -3736,11 +3735,11 @@ namespace dradafen
                 byte[] sendframedata = new byte[Marshal.SizeOf(CommandFrame) + cursize];
                 Array.Copy(sendbyte, sendframedata, sendbyte.Length);
                 Array.Copy(byteStream, cur_addr, sendframedata, sendbyte.Length, cursize);
-                byte[] sendframe1 = zenlylib.genCrc(sendframedata, (ushort)(sendframedata.Length));
+                byte[] sendframe = zenlylib.genCrc(sendframedata, (ushort)(sendframedata.Length));
 
                 // Chunks go out through send_nolog so that firmware bytes are not written to the
                 // log.
-                if ((result = Uart.send_nolog(sendframe1, sendframe1.Length)) == true)
+                if ((result = Uart.send_nolog(sendframe, sendframe.Length)) == true)
                 {
                     if ((result = Uart.receive(out recvbyte, Marshal.SizeOf(RecvFrame))) == true)
                     {
