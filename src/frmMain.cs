@@ -594,11 +594,6 @@ namespace dradafen
                 MessageBox.Show("The value should be between -3 and 22 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            else
-            {
-                // Within -3 to 22 the sbyte cast does not change the value.
-                value = (sbyte)value;
-            }
             protocol.ExeCommand("AT+TXPOWER=" + value.ToString() + "\r\n");
         }
 
@@ -623,11 +618,7 @@ namespace dradafen
             // TryParse already rejects negative numbers, values over 65535 and non-digits, so no
             // separate range check is made.
             ret = UInt16.TryParse(txtPreLen.Text, out value);
-            if (ret == true)
-            {
-                value = (UInt16)value;
-            }
-            else
+            if (ret == false)
             {
                 MessageBox.Show("The value should be between 0 and 65535 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -644,11 +635,7 @@ namespace dradafen
         {
             UInt16 value;
             // The bound keeps the address in 0 to 254, and 255 is rejected.
-            if (UInt16.TryParse(txtAddress.Text, out value) == true && value < 255)
-            {
-                value = (UInt16)value;
-            }
-            else
+            if (!(UInt16.TryParse(txtAddress.Text, out value) == true && value < 255))
             {
                 MessageBox.Show("The value should be between 0 and 254 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

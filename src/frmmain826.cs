@@ -125,7 +125,6 @@ namespace dradafen
 			advancedSettingsToolStripMenuItem.Enabled = false;
 			this.Text = "RWPT826 setting tool";
 
-			Control f=GetNearestControlAbove(rtxtContent);
 			// The log box fills the space from 5 px below groupBox6 down to the status strip. With
 			// the designer values, groupBox6.Bottom is 28+279=307, so Top is 312.
 			rtxtContent.Top = this.groupBox6.Bottom + 5;
@@ -311,11 +310,7 @@ namespace dradafen
 			int val = -100;
 
 			// Node ID must be 0 to 127 inclusive. The parsed val is sent.
-			if(int.TryParse(txtID.Text,out val)&&val>=0&&val<=127)
-			{
-				val = val;
-			}
-			else
+			if(!(int.TryParse(txtID.Text,out val)&&val>=0&&val<=127))
 			{
 				MessageBox.Show("The value should be between 0 and 127 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
@@ -329,7 +324,6 @@ namespace dradafen
 
 		private void btnGetChALL_Click_1(object sender, EventArgs e)
 		{
-			short ch = 0;
 			string value = "";
 			if (protocol.GetId(   out value))
 			{
@@ -367,8 +361,6 @@ namespace dradafen
 
 		private void btnSetPulseMode_Click(object sender, EventArgs e)
 		{
-			int val = 0;
-
 			string str = "";
 			if (chkPulseMode.Checked) str = "1";
 			else str = "0";

@@ -38,7 +38,6 @@ namespace dradafen
 
             advancedSettingsToolStripMenuItem.Enabled = false;
             this.Text = "RWPT826B setting tool";
-            Control c = GetNearestControlAbove(rtxtContent);
             // The log box starts 5 px below groupBox6 and ends at the status strip. For example,
             // groupBox6 at y 42 and 262 high puts its top at 309, and its height is
             // statusStrip1.Top minus 309.
@@ -68,7 +67,6 @@ namespace dradafen
 
         private void btnSetPulseMode_Click(object sender, EventArgs e)
         {
-            int v = 0;
             string b = "";
             if (chkPulseMode.Checked) b = "1";
             else b = "0";
@@ -164,7 +162,6 @@ namespace dradafen
         }
         private void btnGetChALL_Click(object sender, EventArgs e)
         {
-            short RX = 0; 
             string ret;
             if (protocol.GetId(out ret))
             {

@@ -14,14 +14,13 @@ namespace dradafen
             advancedSettingsToolStripMenuItem.Enabled = false;
             this.Text = "RWPT826C setting tool";
             
-            Control cLast = GetNearestControlAbove(rtxtContent);
             // Fits the log box between groupBox6 and the status strip, with a 5 px gap.
             rtxtContent.Top = groupBox6.Bottom + 5;
             rtxtContent.Left = 5;
             rtxtContent.Width = this.Width - 25;
             rtxtContent.Height = statusStrip1.Top - groupBox6.Bottom - 5;
         }
-        //selcted pulse mode
+        //selected pulse mode
         private void btnGetPulseMode_Click(object sender, EventArgs e)
         {
             string strRcv = "";
@@ -46,8 +45,6 @@ namespace dradafen
 
         private void btnSetPulseMode_Click(object sender, EventArgs e)
         {
-            int err = 0;
-            bool boolIsSucess;
             string sel = "";
             if (chkPulseMode.Checked)
                 sel = "1";
@@ -110,11 +107,7 @@ namespace dradafen
             bool tmp;
             tmp = int.TryParse(txtID.Text, out i);
             // Accepts 0 to 127 inclusive.
-            if (tmp && i >= 0 && i <= 127)
-            {
-                i = (int)i;
-            }
-            else
+            if (!(tmp && i >= 0 && i <= 127))
             {
                 MessageBox.Show("The value should be between 0 and 127 !", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -124,7 +117,6 @@ namespace dradafen
 
         private void btnGetID_Click(object sender, EventArgs e)
         {
-            Int16 nResponseDataLength = 0;
             String strId;
 
             if (protocol.GetId(out strId))

@@ -19,7 +19,6 @@ namespace dradafen
             advancedSettingsToolStripMenuItem.Enabled = false;
 
             this.Text = "RWPT826D setting tool";
-            Control cNearTop =  GetNearestControlAbove(rtxtContent);
 
             // The log box is placed between groupBox6 and the status strip, using the positions
             // set by InitializeComponent.

@@ -658,8 +658,6 @@ namespace dradafen
         public static bool reset_device()
         {
             StProtoHeader CommandFrame;
-            StBasicAckFrame RecvFrame = new StBasicAckFrame();
-            byte[] recvbyte;
 
             if (waitForReady() == false)
             {
@@ -672,7 +670,6 @@ namespace dradafen
             CommandFrame.u16Length = 0;
             bool result;
             byte[] sendbyte;
-            byte[] sendframe;
             sendbyte = zenlylib.StructToBytes(CommandFrame, Marshal.SizeOf(CommandFrame));
             string cmdstring;
             byte[] sendcmdframe;
@@ -2439,9 +2436,7 @@ namespace dradafen
                             outval += parseFrame.second.ToString("D2");
                             // D2 keeps a negative zone's own minus sign, so -5 prints "-05". Zero
                             // and positive zones get an explicit "+", so 8 prints "+08".
-                            if (parseFrame.zone < 0)
-                                ;
-                            else
+                            if (parseFrame.zone >= 0)
                                 outval += "+";
                             outval += (parseFrame.zone).ToString("D2") + "\",";
                             outval += "\"SN\":";
@@ -3324,7 +3319,6 @@ namespace dradafen
                 return false;
             byte[] sendframe;
             sendframe = System.Text.Encoding.ASCII.GetBytes(cmdstring);
-            string line;
             return Uart.send(sendframe, sendframe.Length);
         }
 
@@ -3338,9 +3332,7 @@ namespace dradafen
                 return false;
             bool result;
             byte[] sendframe;
-            string line;
             sendframe = System.Text.Encoding.ASCII.GetBytes(cmdstring);
-            line = "";
             Uart.continue_loop = false;
             if ((result = Uart.send(sendframe, sendframe.Length)) == true)
             {
